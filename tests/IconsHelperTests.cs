@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using CYSAREX.IconHelper;
@@ -34,22 +33,23 @@ public class IconsHelperTests
         AssertIsResource("lnk32", IconsHelper.GetLargeIcon("notes.xyz"));
     }
 
-    public static IEnumerable<object[]> Getters()
-    {
-        var keys = new Dictionary<string, string>
-        {
-            { "GetCaseIcon", "ico0" }, { "GetPhyDriveIcon", "ico1" }, { "GetDriveIcon", "ico2" },
-            { "GetOpenFolderIcon", "ico4" }, { "GetFileIcon", "ico5" }, { "GetMemIcon", "ico6" },
-            { "GetIcon7", "ico7" }, { "GetIcon8", "png7" }, { "GetIcon9", "ico9" }, { "GetIcon10", "png6" },
-            { "GetIcon11", "ico11" }, { "GetPng1", "png1" }, { "GetPng2", "png2" }, { "GetPng3", "png3" },
-            { "GetPng4", "png4" }, { "GetPng5", "png5" },
-        };
-        foreach (var pair in keys)
-            yield return new object[] { pair.Key, pair.Value };
-    }
-
     [Theory]
-    [MemberData(nameof(Getters))]
+    [InlineData("GetCaseIcon", "ico0")]
+    [InlineData("GetPhyDriveIcon", "ico1")]
+    [InlineData("GetDriveIcon", "ico2")]
+    [InlineData("GetOpenFolderIcon", "ico4")]
+    [InlineData("GetFileIcon", "ico5")]
+    [InlineData("GetMemIcon", "ico6")]
+    [InlineData("GetIcon7", "ico7")]
+    [InlineData("GetIcon8", "png7")]
+    [InlineData("GetIcon9", "ico9")]
+    [InlineData("GetIcon10", "png6")]
+    [InlineData("GetIcon11", "ico11")]
+    [InlineData("GetPng1", "png1")]
+    [InlineData("GetPng2", "png2")]
+    [InlineData("GetPng3", "png3")]
+    [InlineData("GetPng4", "png4")]
+    [InlineData("GetPng5", "png5")]
     public void FixedGetterGivesItsOwnResource(string getter, string key)
     {
         AssertIsResource(key, typeof(IconsHelper).GetMethod(getter).Invoke(null, null));
