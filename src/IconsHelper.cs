@@ -35,9 +35,9 @@ namespace CYSAREX.IconHelper
 
         private static string GetIconName(string strExtension)
         {
-            // Everything after the first dot is used, so "a.b.txt" gives "b.txt", not "txt". A
-            // null argument throws here.
-            int p = strExtension.IndexOf(".");
+            // Everything after the last dot is used, so "a.b.txt" gives "txt". A null argument
+            // throws here.
+            int p = strExtension.LastIndexOf(".");
             string name = string.Empty;
             if (p != -1)
             {
@@ -50,9 +50,9 @@ namespace CYSAREX.IconHelper
                 name = "_" + name;
             }
 
-            // Lookups are case-insensitive only because of this lowering; resource keys must be
-            // stored in lower case.
-            return name.ToLower();
+            // Lookups are case-insensitive only because of this lowering, which does not depend on
+            // the culture; resource keys must be stored in lower case.
+            return name.ToLowerInvariant();
         }
 
         #region My Icons

@@ -56,12 +56,12 @@ public class IconsHelperTests
     }
 
     [Theory]
-    [InlineData("a.b.txt", "b.txt")]
+    [InlineData("a.b.txt", "txt")]
     [InlineData(".7z", "_7z")]
     [InlineData(".7", "7")]
     [InlineData("txt", "")]
     [InlineData(".TXT", "txt")]
-    public void IconNameFollowsTheFirstDotDigitAndCaseRules(string fileName, string name)
+    public void IconNameFollowsTheLastDotDigitAndCaseRules(string fileName, string name)
     {
         MethodInfo getIconName = typeof(IconsHelper).GetMethod("GetIconName", BindingFlags.NonPublic | BindingFlags.Static);
         Assert.Equal(name, getIconName.Invoke(null, new object[] { fileName }));
