@@ -8,29 +8,29 @@ namespace CYSAREX.IconHelper
         {
             // GetObject returns null for an unknown key, which triggers the fallback below. A
             // resource of another type throws InvalidCastException at this cast.
-            System.Drawing.Icon icon0 = (System.Drawing.Icon)My.Resources.Resources.ResourceManager.GetObject(GetIconName(strExtension));
+            System.Drawing.Icon icon = (System.Drawing.Icon)My.Resources.Resources.ResourceManager.GetObject(GetIconName(strExtension));
 
-            if (icon0 == null)
+            if (icon == null)
             {
                 // If "lnk" is also absent, null is returned to the caller.
-                icon0 = (System.Drawing.Icon)My.Resources.Resources.ResourceManager.GetObject("lnk");
+                icon = (System.Drawing.Icon)My.Resources.Resources.ResourceManager.GetObject("lnk");
             }
-            return icon0;
+            return icon;
         }
 
         public static System.Drawing.Icon GetLargeIcon(string strExtension)
         {
             // Large icons use the small name plus "32", e.g. ".TXT" looks up "txt32" and "file.7z"
             // looks up "_7z32".
-            System.Drawing.Icon icon0 = (System.Drawing.Icon)My.Resources.Resources.ResourceManager.GetObject(GetIconName(strExtension) + "32");
+            System.Drawing.Icon icon = (System.Drawing.Icon)My.Resources.Resources.ResourceManager.GetObject(GetIconName(strExtension) + "32");
 
-            if (icon0 == null)
+            if (icon == null)
             {
                 // The large fallback must keep the same "32" suffix rule as the small fallback
                 // "lnk".
-                icon0 = (System.Drawing.Icon)My.Resources.Resources.ResourceManager.GetObject("lnk32");
+                icon = (System.Drawing.Icon)My.Resources.Resources.ResourceManager.GetObject("lnk32");
             }
-            return icon0;
+            return icon;
         }
 
         private static string GetIconName(string strExtension)
