@@ -37,11 +37,11 @@ namespace CYSAREX.IconHelper
         {
             // Everything after the last dot is used, so "a.b.txt" gives "txt". A null argument
             // throws here.
-            int p = strExtension.LastIndexOf(".");
+            int dotIndex = strExtension.LastIndexOf(".");
             string name = string.Empty;
-            if (p != -1)
+            if (dotIndex != -1)
             {
-                name = strExtension.Substring(p + 1);
+                name = strExtension.Substring(dotIndex + 1);
             }
             // The underscore is added only for names of two or more characters that start with a
             // digit, so ".7z" becomes "_7z" while ".7" stays "7".
