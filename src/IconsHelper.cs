@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace CYSAREX.IconHelper
 {
     public class IconsHelper
@@ -45,7 +43,7 @@ namespace CYSAREX.IconHelper
             }
             // The underscore is added only for names of two or more characters that start with a
             // digit, so ".7z" becomes "_7z" while ".7" stays "7".
-            if (name.Length > 1 && char.IsDigit(Conversions.ToChar(name.Substring(0, 1))))
+            if (name.Length > 1 && char.IsDigit(name[0]))
             {
                 name = "_" + name;
             }
